@@ -1,0 +1,137 @@
+using System;
+using System.Data.Common;
+using System.IO;
+using System.Linq;
+using Xunit;
+using ZenvoRo.DataModel;
+
+namespace BackEnd.Tests
+{
+    public class DeviceDatabaseTests
+    {
+        private readonly string connection = "Data Source=" + Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sdf");
+
+        private ZenvoRoDataContext CreateDatabase()
+        {
+            var db = new ZenvoRoDataContext(connection);
+            db.CreateDatabase();
+            return db;
+        }
+
+        private static object SampleValue(Type type)
+        {
+            type = Nullable.GetUnderlyingType(type) ?? type;
+            if (type == typeof(string))
+                return "значение";
+            if (type == typeof(DateTime))
+                return new DateTime(2026, 12, 18, 10, 30, 15);
+            if (type == typeof(Guid))
+                return new Guid("0f8fad5b-d9cb-469f-a165-70867728950e");
+            if (type == typeof(bool))
+                return true;
+            return Convert.ChangeType(7.5m, type);
+        }
+
+        [Fact]
+        public void FirmsAreStoredChangedDeletedAndFoundAgain()
+        {
+            using (var db = new ZenvoRoDataContext(connection))
+            {
+                Assert.False(db.DatabaseExists());
+                db.CreateDatabase();
+                Assert.True(db.DatabaseExists());
+                db.Фирмы.InsertOnSubmit(new ФирмыЭкз { Кодфирмы = 1, Наименованиефирмы = "Альфа" });
+                db.Фирмы.InsertOnSubmit(new ФирмыЭкз { Кодфирмы = 2, Наименованиефирмы = "Бета" });
+                db.SubmitChanges();
+            }
+            using (var db = new ZenvoRoDataContext(connection))
+            {
+                var firms = db.Фирмы.Where(f => f.Кодфирмы > 0).OrderBy(f => f.Кодфирмы).ToList();
+                Assert.Equal(new[] { "Альфа", "Бета" }, firms.Select(f => f.Наименованиефирмы));
+                firms[0].Наименованиефирмы = "Гамма";
+                db.Фирмы.DeleteOnSubmit(firms[1]);
+                db.SubmitChanges();
+            }
+            using (var db = new ZenvoRoDataContext(connection))
+            {
+                Assert.Equal(new[] { "Гамма" }, db.Фирмы.Select(f => f.Наименованиефирмы));
+                db.DeleteDatabase();
+                Assert.False(db.DatabaseExists());
+            }
+        }
+
+        [Fact]
+        public void EveryMappedTableTakesARowAndGivesItBack()
+        {
+            object[] rows;
+            using (var db = CreateDatabase())
+            {
+                var tables = db.Mapping.GetTables().ToList();
+                Assert.Equal(40, tables.Count);
+                rows = tables.Select(table => Activator.CreateInstance(table.RowType.Type)).ToArray();
+                foreach (var row in rows)
+                {
+                    var rowType = db.Mapping.GetMetaType(row.GetType());
+                    foreach (var member in rowType.PersistentDataMembers.Where(m => !m.IsDbGenerated))
+                    {
+                        var target = row;
+                        member.MemberAccessor.SetBoxedValue(ref target, SampleValue(member.Type));
+                    }
+                    db.GetTable(row.GetType()).InsertOnSubmit(row);
+                }
+                db.SubmitChanges();
+            }
+            using (var db = new ZenvoRoDataContext(connection))
+            {
+                foreach (var row in rows)
+                {
+                    var read = db.GetTable(row.GetType()).Cast<object>().Single();
+                    foreach (var member in db.Mapping.GetMetaType(row.GetType()).PersistentDataMembers)
+                    {
+                        var value = member.MemberAccessor.GetBoxedValue(row);
+                        if (member.IsDbGenerated)
+                            Assert.NotEqual(0, value);
+                        Assert.Equal(value, member.MemberAccessor.GetBoxedValue(read));
+                    }
+                }
+            }
+        }
+
+        [Fact]
+        public void IdentityKeysAreNumberedInTableWithSeveralKeyColumns()
+        {
+            var first = new ПредпочтенияПартнеровЭкз { КодПартнера = 5, КодТовара = 1, Количество = 1.5m };
+            var second = new ПредпочтенияПартнеровЭкз { КодПартнера = 5, КодТовара = 2, Количество = 2m };
+            using (var db = CreateDatabase())
+            {
+                db.ПредпочтенияПартнеров.InsertAllOnSubmit(new[] { first, second });
+                db.SubmitChanges();
+            }
+
+            Assert.NotEqual(0, first.КодЗаписи);
+            Assert.NotEqual(first.КодЗаписи, second.КодЗаписи);
+            using (var db = new ZenvoRoDataContext(connection))
+            {
+                var keys = db.ПредпочтенияПартнеров.Where(p => p.КодПартнера == 5).OrderBy(p => p.КодТовара).Select(p => p.КодЗаписи);
+                Assert.Equal(new[] { first.КодЗаписи, second.КодЗаписи }, keys);
+            }
+        }
+
+        [Fact]
+        public void SecondRowWithSameKeyFailsAndFirstStays()
+        {
+            using (var db = CreateDatabase())
+            {
+                db.Товар.InsertOnSubmit(new ТоварЭкз { Кодтовара = 1, Наименованиетовара = "Хлеб" });
+                db.SubmitChanges();
+            }
+            using (var db = new ZenvoRoDataContext(connection))
+            {
+                db.Товар.InsertOnSubmit(new ТоварЭкз { Кодтовара = 1, Наименованиетовара = "Молоко" });
+                Assert.ThrowsAny<DbException>(() => db.SubmitChanges());
+            }
+            using (var db = new ZenvoRoDataContext(connection))
+                Assert.Equal(new[] { "Хлеб" }, db.Товар.Select(t => t.Наименованиетовара));
+        }
+    }
+}
