@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data.Common;
+using System.Data.Linq.Mapping;
 using System.IO;
 using System.Linq;
 using Xunit;
@@ -63,32 +65,28 @@ namespace BackEnd.Tests
         [Fact]
         public void EveryMappedTableTakesARowAndGivesItBack()
         {
-            object[] rows;
+            var rows = new Dictionary<MetaType, object>();
             using (var db = CreateDatabase())
             {
-                var tables = db.Mapping.GetTables().ToList();
-                Assert.Equal(40, tables.Count);
-                rows = tables.Select(table => Activator.CreateInstance(table.RowType.Type)).ToArray();
-                foreach (var row in rows)
+                Assert.Equal(40, db.Mapping.GetTables().Count());
+                foreach (var rowType in db.Mapping.GetTables().Select(table => table.RowType))
                 {
-                    var rowType = db.Mapping.GetMetaType(row.GetType());
+                    var row = Activator.CreateInstance(rowType.Type);
                     foreach (var member in rowType.PersistentDataMembers.Where(m => !m.IsDbGenerated))
-                    {
-                        var target = row;
-                        member.MemberAccessor.SetBoxedValue(ref target, SampleValue(member.Type));
-                    }
-                    db.GetTable(row.GetType()).InsertOnSubmit(row);
+                        member.MemberAccessor.SetBoxedValue(ref row, SampleValue(member.Type));
+                    db.GetTable(rowType.Type).InsertOnSubmit(row);
+                    rows.Add(rowType, row);
                 }
                 db.SubmitChanges();
             }
             using (var db = new ZenvoRoDataContext(connection))
             {
-                foreach (var row in rows)
+                foreach (var pair in rows)
                 {
-                    var read = db.GetTable(row.GetType()).Cast<object>().Single();
-                    foreach (var member in db.Mapping.GetMetaType(row.GetType()).PersistentDataMembers)
+                    var read = db.GetTable(pair.Key.Type).Cast<object>().Single();
+                    foreach (var member in pair.Key.PersistentDataMembers)
                     {
-                        var value = member.MemberAccessor.GetBoxedValue(row);
+                        var value = member.MemberAccessor.GetBoxedValue(pair.Value);
                         if (member.IsDbGenerated)
                             Assert.NotEqual(0, value);
                         Assert.Equal(value, member.MemberAccessor.GetBoxedValue(read));
