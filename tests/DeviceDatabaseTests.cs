@@ -116,6 +116,22 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void OneRowAndPageOfRowsAreRead()
+        {
+            using (var db = CreateDatabase())
+            {
+                foreach (var code in new[] { 12, 10, 11 })
+                    db.Товар.InsertOnSubmit(new ТоварЭкз { Кодтовара = code, Наименованиетовара = "Товар " + code });
+                db.SubmitChanges();
+            }
+            using (var db = new ZenvoRoDataContext(connection))
+            {
+                Assert.Equal("Товар 11", db.Товар.FirstOrDefault(t => t.Кодтовара == 11).Наименованиетовара);
+                Assert.Equal(new[] { 11 }, db.Товар.OrderBy(t => t.Кодтовара).Skip(1).Take(1).Select(t => t.Кодтовара));
+            }
+        }
+
+        [Fact]
         public void SecondRowWithSameKeyFailsAndFirstStays()
         {
             using (var db = CreateDatabase())

@@ -1,5 +1,5 @@
 // Stand-in for SQL Server Compact 3.5: a command that SQLite runs. Of the SQL that LINQ to SQL
-// sends, SQLite takes all as it is but two things, which are rewritten here.
+// sends, SQLite takes all as it is but three things, which are rewritten here.
 using System.Data.Common;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
@@ -20,6 +20,8 @@ namespace System.Data.SqlServerCe
 
         private static readonly Regex PrimaryKey = new Regex(@"\bPRIMARY KEY\s*\(", RegexOptions.IgnoreCase);
 
+        private static readonly Regex Top = new Regex(@"\bSELECT\s+TOP\s*\(([^)]+)\)\s*", RegexOptions.IgnoreCase);
+
         private readonly SqliteCommand inner = new SqliteCommand();
 
         private SqlCeConnection connection;
@@ -30,6 +32,7 @@ namespace System.Data.SqlServerCe
         /// Переводит запрос SQL Server Compact на язык SQLite.
         /// Столбец IDENTITY становится ключом строки SQLite, который она нумерует сама,
         /// а первичный ключ таблицы, в том числе из нескольких столбцов, - ограничением UNIQUE.
+        /// Каждый SELECT TOP (n) становится SELECT ... LIMIT n.
         /// </summary>
         private static string ToSqlite(string sql)
         {
@@ -37,7 +40,36 @@ namespace System.Data.SqlServerCe
                 return "SELECT last_insert_rowid() AS [value]";
             if (sql.StartsWith("CREATE TABLE", StringComparison.OrdinalIgnoreCase) && IdentityColumn.IsMatch(sql))
                 return IdentityColumn.Replace(PrimaryKey.Replace(sql, "UNIQUE ("), "INTEGER PRIMARY KEY");
+            for (var top = Top.Match(sql); top.Success; top = Top.Match(sql))
+            {
+                sql = sql.Remove(top.Index, top.Length).Insert(top.Index, "SELECT ");
+                var end = EndOfSelect(sql, top.Index);
+                sql = sql.Insert(end, " LIMIT " + top.Groups[1].Value);
+            }
             return sql;
+        }
+
+        /// <summary>
+        /// Находит конец запроса SELECT, начатого в позиции start: скобку, которая закрывает
+        /// вложенный запрос, или конец текста. Скобки в именах [...] не считаются.
+        /// </summary>
+        private static int EndOfSelect(string sql, int start)
+        {
+            var depth = 0;
+            for (var i = start; i < sql.Length; i++)
+            {
+                if (sql[i] == '[')
+                {
+                    i = sql.IndexOf(']', i);
+                    if (i < 0)
+                        break;
+                }
+                else if (sql[i] == '(')
+                    depth++;
+                else if (sql[i] == ')' && depth-- == 0)
+                    return i;
+            }
+            return sql.Length;
         }
 
         public override string CommandText
