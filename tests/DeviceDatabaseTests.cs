@@ -96,6 +96,33 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void UnsetValuesAndBindingColumnsAreStoredAndReadAsMapped()
+        {
+            using (var db = CreateDatabase())
+            {
+                db.Цены.InsertOnSubmit(new ЦеныЭкз { Кодтовара = 1, Коддоговора = 2, Кодпрайса = 3, Цена = 9.5m });
+                db.Документы.InsertOnSubmit(new ДокументыЭкз { ОбъектПривязкиВид = 2, ОбъектПривязкиКлюч = "ключ" });
+                db.SubmitChanges();
+                db.ExecuteCommand("INSERT INTO [Торговые агенты] ([ФИО агента], [Код торгового агента], [Телефон торгового агента], [Код пользователя]) VALUES ({0}, {1}, {2}, NULL)", "Иванов", 4, "123");
+            }
+            using (var db = new ZenvoRoDataContext(connection))
+            {
+                Assert.Null(db.Цены.Single().Кодпричиныизмененияцены);
+                Assert.Null(db.Торговыеагенты.Single().Кодпользователя);
+                Assert.Equal("ключ", db.Документы.Single(d => d.ОбъектПривязкиВид == 2).ОбъектПривязкиКлюч);
+                db.Connection.Open();
+                var command = db.Connection.CreateCommand();
+                command.CommandText = "SELECT [ОбъектПривязки], [КлючОбъектаПривязки] FROM [Документы]";
+                using (var reader = command.ExecuteReader())
+                {
+                    Assert.True(reader.Read());
+                    Assert.Equal(2, reader.GetInt32(0));
+                    Assert.Equal("ключ", reader.GetString(1));
+                }
+            }
+        }
+
+        [Fact]
         public void IdentityKeysAreNumberedInTableWithSeveralKeyColumns()
         {
             var first = new ПредпочтенияПартнеровЭкз { КодПартнера = 5, КодТовара = 1, Количество = 1.5m };

@@ -108,7 +108,7 @@ namespace ZenvoRo.DataModel {
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="Код причины изменения цены", Storage="_Кодпричиныизмененияцены", DbType="Int NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="Код причины изменения цены", Storage="_Кодпричиныизмененияцены", DbType="Int")]
 		public System.Nullable<int> Кодпричиныизмененияцены {
 			get {
 				return this._Кодпричиныизмененияцены;

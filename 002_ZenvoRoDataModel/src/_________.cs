@@ -558,7 +558,7 @@ namespace ZenvoRo.DataModel
 		/// The property is named ОбъектПривязкиВид, while its backing field and column both use the
 		/// name ОбъектПривязки.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ОбъектПривязки", DbType="Int")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="ОбъектПривязки", Storage="_ОбъектПривязки", DbType="Int")]
 		public System.Nullable<int> ОбъектПривязкиВид
 		{
 			get
@@ -582,7 +582,7 @@ namespace ZenvoRo.DataModel
 		/// The property ОбъектПривязкиКлюч is stored in the column КлючОбъектаПривязки, which the
 		/// field name mirrors.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_КлючОбъектаПривязки", DbType="NVarChar(100)")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="КлючОбъектаПривязки", Storage="_КлючОбъектаПривязки", DbType="NVarChar(100)")]
 		public string ОбъектПривязкиКлюч
 		{
 			get

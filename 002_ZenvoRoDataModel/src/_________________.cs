@@ -27,7 +27,7 @@ namespace ZenvoRo.DataModel
 		
 		private int _Кодзаписи;
 		
-		private int _Кодпользователя;
+		private System.Nullable<int> _Кодпользователя = 0;
 		
 		#region Extensibility Method Definitions
 		partial void OnCreated();
@@ -41,7 +41,7 @@ namespace ZenvoRo.DataModel
 		partial void OnТелефонторговогоагентаChanged();
 		partial void OnКодзаписиChanging(int value);
 		partial void OnКодзаписиChanged();
-		partial void OnКодпользователяChanging(int value);
+		partial void OnКодпользователяChanging(System.Nullable<int> value);
 		partial void OnКодпользователяChanged();
 		#endregion
 		
@@ -164,11 +164,11 @@ namespace ZenvoRo.DataModel
 		}
 		
 		/// <summary>
-		/// The column has a default of 0, but a new object already holds 0 in this int field, and
-		/// null from the database cannot be read into an int.
+		/// The column has a default of 0, and a new object holds 0 as well; a NULL stored in the
+		/// database is read as null.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="Код пользователя", Storage="_Кодпользователя", DbType="Int  DEFAULT (0)")]
-		public int Кодпользователя
+		public System.Nullable<int> Кодпользователя
 		{
 			get
 			{
