@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Threading;
 using GaldaTix.Diagnostics;
 using Xunit;
 
@@ -55,6 +56,27 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void DailyLogNamedWithoutFolderDeletesOldFilesAndKeepsItsOwn()
+        {
+            var old = Path.Combine(folder, "app_20000101000000.log");
+            File.WriteAllText(old, "");
+            var current = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = folder;
+            try
+            {
+                new LogFile("app").Dispose();
+            }
+            finally
+            {
+                Environment.CurrentDirectory = current;
+            }
+            for (var wait = 0; File.Exists(old) && wait < 50; wait++)
+                Thread.Sleep(100);
+
+            Assert.Matches(@"app_\d{14}\.log$", Directory.GetFiles(folder).Single());
+        }
+
+        [Fact]
         public void RunningLogIsKeptByStartIfNotAndRefusedByStart()
         {
             Log.StartIfNot(Path.Combine(folder, "first"));
@@ -93,6 +115,22 @@ namespace BackEnd.Tests
 
             var lines = ReadLines().Select(line => Regex.Replace(line, Stamp, "")).ToArray();
             Assert.Equal(new[] { "первая", "вложенная", "вторая", "после", "" }, lines);
+        }
+
+        [Fact]
+        public void DisposedContextsAreNotKeptByTheLog()
+        {
+            ILog log = new LogFile(Path.Combine(folder, "plain.txt"), Encoding.UTF8, false);
+            var contexts = Enumerable.Range(0, 10).Select(i =>
+            {
+                using (var context = log.BeginContext())
+                    return new WeakReference(context);
+            }).ToArray();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+
+            Assert.Contains(contexts, context => !context.IsAlive);
+            GC.KeepAlive(log);
         }
 
         [Fact]

@@ -104,6 +104,7 @@ namespace GaldaTix.Diagnostics
                 RemoveThreadCurrentLog(this);
                 // GetBuffer may be longer than the data, so only Length bytes are copied.
                 baseLog.WriteBufferInternal(stream.GetBuffer(), (int) stream.Length);
+                baseLog.RemoveContextLog(this);
                 stream.Dispose();
                 disposed = true;
             }

@@ -21,11 +21,12 @@ namespace GaldaTix.Diagnostics
         /// <param name="path">Путь к лог-файлу.</param>
         public static void StartIfNot(string path)
         {
-            // This check runs without the lock, so two threads starting at once can both create a
-            // LogFile.
-            if (appLog != NullLog.Instance)
-                return;
-            appLog = new LogFile(path);
+            lock (SyncCurrentLog)
+            {
+                if (appLog != NullLog.Instance)
+                    return;
+                appLog = new LogFile(path);
+            }
         }
 
         /// <summary>
@@ -269,7 +270,7 @@ namespace GaldaTix.Diagnostics
                     return;
                 // Each failure is logged and the loop continues, so one faulty context does not
                 // stop the others being released.
-                foreach (var log in contextLogs)
+                foreach (var log in contextLogs.ToArray())
                 {
                     try
                     {
@@ -303,6 +304,16 @@ namespace GaldaTix.Diagnostics
                     return;
                 WriteBuffer(buffer, length);
             }
+        }
+
+        /// <summary>
+        /// Убирает освобожденный контекстный лог из списка открытых.
+        /// </summary>
+        /// <param name="log">Контекстный лог.</param>
+        internal void RemoveContextLog(ILog log)
+        {
+            lock (SyncRoot)
+                contextLogs.Remove(log);
         }
         #endregion
 

@@ -130,8 +130,8 @@ namespace GaldaTix.Diagnostics
                 result = File.Open(fullFileName, FileMode.Create, FileAccess.Write, FileShare.Read);
                 if (isUnicodeLog)
                 {
-                    result.WriteByte(0xFF);
-                    result.WriteByte(0xFE);
+                    var byteOrderMark = Encoding.GetBytes("\uFEFF");
+                    result.Write(byteOrderMark, 0, byteOrderMark.Length);
                 }
             }
             catch
@@ -178,6 +178,8 @@ namespace GaldaTix.Diagnostics
                 // The error is written straight to the old stream, skipping WriteCore, to avoid
                 // reentering the rotation.
                 fileStream.Write(buffer, 0, buffer.Length);
+                // The next attempt comes a day later, so the error is not repeated on every write.
+                creationTime = now;
             }
         }
 
@@ -214,7 +216,7 @@ namespace GaldaTix.Diagnostics
             {
                 // Deletion runs on the thread pool so it does not delay logging; all errors are
                 // ignored.
-                ThreadPool.QueueUserWorkItem(DeleteOldLogsThreadBody, new DeleteOldLogInfo(baseFileName, nowUtc));
+                ThreadPool.QueueUserWorkItem(DeleteOldLogsThreadBody, new DeleteOldLogInfo(Path.GetFullPath(baseFileName), nowUtc));
             }
             catch
             {
