@@ -44,10 +44,9 @@ namespace GaldaTix.Diagnostics
 
         private DebuggerLog()
         {
-            var t = new Thread(ThreadBody);
-            t.Name = string.Format("DebuggerLog({0})", Thread.CurrentThread.ManagedThreadId);
-            t.Priority = ThreadPriority.Highest;
-            thread = t;
+            thread = new Thread(ThreadBody);
+            thread.Name = string.Format("DebuggerLog({0})", Thread.CurrentThread.ManagedThreadId);
+            thread.Priority = ThreadPriority.Highest;
             thread.Start();
         }
         #endregion
